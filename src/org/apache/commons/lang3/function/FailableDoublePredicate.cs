@@ -1,0 +1,250 @@
+using System;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+
+namespace org.apache.commons.lang3.function
+{
+	/// <summary>
+	/// Predicate over doubles whose test may throw; and, or and negate each wrap the receiver in a
+	/// new composed instance rather than changing it.
+	/// </summary>
+	[FunctionalInterface]
+	[Signature("<E:Ljava/lang/Throwable;>Ljava/lang/Object;")]
+	public interface FailableDoublePredicate
+	{
+		/// <summary>
+		/// Shared constant instances; TRUE and FALSE come from singletons, so repeated use never
+		/// allocates.
+		/// </summary>
+		public static readonly FailableDoublePredicate FALSE = FalsePredicate.Create();
+
+		public static readonly FailableDoublePredicate TRUE = TruePredicate.Create();
+
+		[Signature("(D)Z^TE;")]
+		[Throws(new string[] { "java.lang.Throwable" })]
+		bool test(double d);
+
+		[Signature("(Lorg/apache/commons/lang3/function/FailableDoublePredicate<TE;>;)Lorg/apache/commons/lang3/function/FailableDoublePredicate<TE;>;")]
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
+		FailableDoublePredicate and(FailableDoublePredicate other);
+
+		[Signature("()Lorg/apache/commons/lang3/function/FailableDoublePredicate<TE;>;")]
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
+		FailableDoublePredicate negate();
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
+		[Signature("(Lorg/apache/commons/lang3/function/FailableDoublePredicate<TE;>;)Lorg/apache/commons/lang3/function/FailableDoublePredicate<TE;>;")]
+		FailableDoublePredicate or(FailableDoublePredicate other);
+
+		/// <summary>
+		/// Holds both operands by reference; evaluation is delegated to cuu, so any short-circuit
+		/// behaviour lives there, not in this class.
+		/// </summary>
+		private sealed class AndPredicate : FailableDoublePredicate
+		{
+			private readonly FailableDoublePredicate first;
+			private readonly FailableDoublePredicate second;
+
+			internal AndPredicate(FailableDoublePredicate a, FailableDoublePredicate b)
+			{
+				first = a;
+				second = b;
+			}
+
+			internal static FailableDoublePredicate Create(FailableDoublePredicate a, FailableDoublePredicate b)
+			{
+				FailableDoublePredicate result = new AndPredicate(a, b);
+				return result;
+			}
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(double a)
+			{
+				// Order of first and second is kept as passed to the constructor, which matters if
+				// either operand throws or has side effects.
+				return FailableDoublePredicate.cuu(first, second, a);
+			}
+
+			public FailableDoublePredicate and(FailableDoublePredicate a)
+			{
+				// Composing always builds a fresh wrapper around this instance, so long chains
+				// nest one level per call.
+				return FailableDoublePredicate.cuz(this, a);
+			}
+
+			public FailableDoublePredicate negate()
+			{
+				return FailableDoublePredicate.cva(this);
+			}
+
+			public FailableDoublePredicate or(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cvb(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Wraps a single predicate; the inversion itself happens in cuv.
+		/// </summary>
+		private sealed class NegatedPredicate : FailableDoublePredicate
+		{
+			private readonly FailableDoublePredicate predicate;
+
+			internal NegatedPredicate(FailableDoublePredicate a)
+			{
+				predicate = a;
+			}
+
+			internal static FailableDoublePredicate Create(FailableDoublePredicate a)
+			{
+				FailableDoublePredicate result = new NegatedPredicate(a);
+				return result;
+			}
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(double a)
+			{
+				return FailableDoublePredicate.cuv(predicate, a);
+			}
+
+			public FailableDoublePredicate and(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cuz(this, a);
+			}
+
+			public FailableDoublePredicate negate()
+			{
+				return FailableDoublePredicate.cva(this);
+			}
+
+			public FailableDoublePredicate or(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cvb(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Mirrors the and wrapper but delegates to cuw; operand order is kept the same way.
+		/// </summary>
+		private sealed class OrPredicate : FailableDoublePredicate
+		{
+			private readonly FailableDoublePredicate first;
+			private readonly FailableDoublePredicate second;
+
+			internal OrPredicate(FailableDoublePredicate a, FailableDoublePredicate b)
+			{
+				first = a;
+				second = b;
+			}
+
+			internal static FailableDoublePredicate Create(FailableDoublePredicate a, FailableDoublePredicate b)
+			{
+				FailableDoublePredicate result = new OrPredicate(a, b);
+				return result;
+			}
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(double a)
+			{
+				return FailableDoublePredicate.cuw(first, second, a);
+			}
+
+			public FailableDoublePredicate and(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cuz(this, a);
+			}
+
+			public FailableDoublePredicate negate()
+			{
+				return FailableDoublePredicate.cva(this);
+			}
+
+			public FailableDoublePredicate or(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cvb(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Stateless, so one shared instance serves every caller.
+		/// </summary>
+		private sealed class FalsePredicate : FailableDoublePredicate
+		{
+			internal FalsePredicate()
+			{
+			}
+
+			internal static FailableDoublePredicate Create()
+			{
+				FailableDoublePredicate result = instance;
+				return result;
+			}
+
+			/// <summary>
+			/// Initialised statically, so Create returns the same object on every call.
+			/// </summary>
+			private static FalsePredicate instance = new FalsePredicate();
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(double a)
+			{
+				return FailableDoublePredicate.cux(a);
+			}
+
+			public FailableDoublePredicate and(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cuz(this, a);
+			}
+
+			public FailableDoublePredicate negate()
+			{
+				return FailableDoublePredicate.cva(this);
+			}
+
+			public FailableDoublePredicate or(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cvb(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Stateless like the false case; only the shared instance is ever handed out.
+		/// </summary>
+		private sealed class TruePredicate : FailableDoublePredicate
+		{
+			internal TruePredicate()
+			{
+			}
+
+			internal static FailableDoublePredicate Create()
+			{
+				FailableDoublePredicate result = instance;
+				return result;
+			}
+
+			private static TruePredicate instance = new TruePredicate();
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(double a)
+			{
+				return FailableDoublePredicate.cuy(a);
+			}
+
+			public FailableDoublePredicate and(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cuz(this, a);
+			}
+
+			public FailableDoublePredicate negate()
+			{
+				return FailableDoublePredicate.cva(this);
+			}
+
+			public FailableDoublePredicate or(FailableDoublePredicate a)
+			{
+				return FailableDoublePredicate.cvb(this, a);
+			}
+		}
+	}
+}

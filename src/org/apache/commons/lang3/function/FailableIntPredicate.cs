@@ -1,0 +1,243 @@
+using System;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.lang;
+
+namespace org.apache.commons.lang3.function
+{
+	/// <summary>
+	/// Int counterpart of the double predicate: same composition rules, with each wrapper returning
+	/// a new object.
+	/// </summary>
+	[FunctionalInterface]
+	[Signature("<E:Ljava/lang/Throwable;>Ljava/lang/Object;")]
+	public interface FailableIntPredicate
+	{
+		/// <summary>
+		/// TRUE and FALSE are singletons, so reference comparison against them works.
+		/// </summary>
+		public static readonly FailableIntPredicate FALSE = FalsePredicate.Create();
+
+		public static readonly FailableIntPredicate TRUE = TruePredicate.Create();
+
+		[Signature("(I)Z^TE;")]
+		[Throws(new string[] { "java.lang.Throwable" })]
+		bool test(int i);
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
+		[Signature("(Lorg/apache/commons/lang3/function/FailableIntPredicate<TE;>;)Lorg/apache/commons/lang3/function/FailableIntPredicate<TE;>;")]
+		FailableIntPredicate and(FailableIntPredicate other);
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
+		[Signature("()Lorg/apache/commons/lang3/function/FailableIntPredicate<TE;>;")]
+		FailableIntPredicate negate();
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
+		[Signature("(Lorg/apache/commons/lang3/function/FailableIntPredicate<TE;>;)Lorg/apache/commons/lang3/function/FailableIntPredicate<TE;>;")]
+		FailableIntPredicate or(FailableIntPredicate other);
+
+		/// <summary>
+		/// Keeps both operands in constructor order; the combining logic is in cwb.
+		/// </summary>
+		private sealed class AndPredicate : FailableIntPredicate
+		{
+			private readonly FailableIntPredicate first;
+			private readonly FailableIntPredicate second;
+
+			internal AndPredicate(FailableIntPredicate a, FailableIntPredicate b)
+			{
+				first = a;
+				second = b;
+			}
+
+			internal static FailableIntPredicate Create(FailableIntPredicate a, FailableIntPredicate b)
+			{
+				FailableIntPredicate result = new AndPredicate(a, b);
+				return result;
+			}
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(int a)
+			{
+				return FailableIntPredicate.cwb(first, second, a);
+			}
+
+			public FailableIntPredicate and(FailableIntPredicate a)
+			{
+				// Every and, negate or or call wraps this object again, so chains grow by one
+				// level each time.
+				return FailableIntPredicate.cwg(this, a);
+			}
+
+			public FailableIntPredicate negate()
+			{
+				return FailableIntPredicate.cwh(this);
+			}
+
+			public FailableIntPredicate or(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwi(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Single-operand wrapper; cwc performs the inversion.
+		/// </summary>
+		private sealed class NegatedPredicate : FailableIntPredicate
+		{
+			private readonly FailableIntPredicate predicate;
+
+			internal NegatedPredicate(FailableIntPredicate a)
+			{
+				predicate = a;
+			}
+
+			internal static FailableIntPredicate Create(FailableIntPredicate a)
+			{
+				FailableIntPredicate result = new NegatedPredicate(a);
+				return result;
+			}
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(int a)
+			{
+				return FailableIntPredicate.cwc(predicate, a);
+			}
+
+			public FailableIntPredicate and(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwg(this, a);
+			}
+
+			public FailableIntPredicate negate()
+			{
+				return FailableIntPredicate.cwh(this);
+			}
+
+			public FailableIntPredicate or(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwi(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Two-operand wrapper whose evaluation is delegated to cwd.
+		/// </summary>
+		private sealed class OrPredicate : FailableIntPredicate
+		{
+			private readonly FailableIntPredicate first;
+			private readonly FailableIntPredicate second;
+
+			internal OrPredicate(FailableIntPredicate a, FailableIntPredicate b)
+			{
+				first = a;
+				second = b;
+			}
+
+			internal static FailableIntPredicate Create(FailableIntPredicate a, FailableIntPredicate b)
+			{
+				FailableIntPredicate result = new OrPredicate(a, b);
+				return result;
+			}
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(int a)
+			{
+				return FailableIntPredicate.cwd(first, second, a);
+			}
+
+			public FailableIntPredicate and(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwg(this, a);
+			}
+
+			public FailableIntPredicate negate()
+			{
+				return FailableIntPredicate.cwh(this);
+			}
+
+			public FailableIntPredicate or(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwi(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Stateless; the one static instance is reused by every Create call.
+		/// </summary>
+		private sealed class FalsePredicate : FailableIntPredicate
+		{
+			internal FalsePredicate()
+			{
+			}
+
+			internal static FailableIntPredicate Create()
+			{
+				FailableIntPredicate result = instance;
+				return result;
+			}
+
+			private static FalsePredicate instance = new FalsePredicate();
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(int a)
+			{
+				return FailableIntPredicate.cwe(a);
+			}
+
+			public FailableIntPredicate and(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwg(this, a);
+			}
+
+			public FailableIntPredicate negate()
+			{
+				return FailableIntPredicate.cwh(this);
+			}
+
+			public FailableIntPredicate or(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwi(this, a);
+			}
+		}
+
+		/// <summary>
+		/// Stateless like the false case, with one shared instance.
+		/// </summary>
+		private sealed class TruePredicate : FailableIntPredicate
+		{
+			internal TruePredicate()
+			{
+			}
+
+			internal static FailableIntPredicate Create()
+			{
+				FailableIntPredicate result = instance;
+				return result;
+			}
+
+			private static TruePredicate instance = new TruePredicate();
+
+			[IKVM.Attributes.HideFromJava]
+			public bool test(int a)
+			{
+				return FailableIntPredicate.cwf(a);
+			}
+
+			public FailableIntPredicate and(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwg(this, a);
+			}
+
+			public FailableIntPredicate negate()
+			{
+				return FailableIntPredicate.cwh(this);
+			}
+
+			public FailableIntPredicate or(FailableIntPredicate a)
+			{
+				return FailableIntPredicate.cwi(this, a);
+			}
+		}
+	}
+}

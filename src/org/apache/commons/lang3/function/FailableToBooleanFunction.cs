@@ -1,0 +1,36 @@
+namespace org.apache.commons.lang3.function {
+    [global::IKVM.Attributes.SignatureAttribute("<T:Ljava/lang/Object;E:Ljava/lang/Throwable;>Ljava/lang/Object;")]
+    [global::java.lang.FunctionalInterfaceAttribute()]
+    public partial interface FailableToBooleanFunction {
+        
+        /// <summary>
+        /// Shared no-op instance; callers can pass it where a function is required instead of null.
+        /// </summary>
+        public static readonly global::org.apache.commons.lang3.function.FailableToBooleanFunction NOP;
+        
+        [global::IKVM.Attributes.SignatureAttribute("(TT;)Z^TE;")]
+        [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]
+        bool applyAsBoolean(object obj);
+        
+        [global::System.Runtime.CompilerServices.SpecialName()]
+        private sealed class NopFunction : global::org.apache.commons.lang3.function.FailableToBooleanFunction {
+            
+            internal NopFunction() {
+            }
+
+            /// <summary>
+            /// Every call hands back the same single instance, so no allocation happens per use.
+            /// </summary>
+            internal static global::org.apache.commons.lang3.function.FailableToBooleanFunction getInstance() => (global::org.apache.commons.lang3.function.FailableToBooleanFunction)instance;
+
+            private static global::org.apache.commons.lang3.function.FailableToBooleanFunction.NopFunction instance = new global::org.apache.commons.lang3.function.FailableToBooleanFunction.NopFunction();
+
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            public bool applyAsBoolean(object a) {
+                // Forwards to a static helper on the interface, keeping the behaviour in one place
+                // for all callers.
+                return global::org.apache.commons.lang3.function.FailableToBooleanFunction.cyp(((object)(a)));
+            }
+        }
+    }
+}
