@@ -218,6 +218,10 @@ namespace org.apache.commons.lang3.function {
         [Throws(new string[] { "java.lang.Throwable" })]
         int applyAsInt(object obj);
         
+        private static int cyx(object obj) {
+            return 0;
+        }
+        
         /// <summary>
         /// This is the single implementation behind the shared no-op. Every request reuses one
         /// instance.
@@ -274,6 +278,24 @@ namespace org.apache.commons.lang3.function {
         /// </summary>
         [Modifiers(Modifiers.Public)]
         org.apache.commons.lang3.function.BooleanConsumer andThen(org.apache.commons.lang3.function.BooleanConsumer after);
+        
+        /// <summary>
+        /// Body of ComposedConsumer.accept: first, then second, with the same value.
+        /// </summary>
+        private static void csh(global::org.apache.commons.lang3.function.BooleanConsumer first, global::org.apache.commons.lang3.function.BooleanConsumer second, bool value) {
+            first.accept(value);
+            second.accept(value);
+        }
+        
+        private static void csi(bool value) {
+        }
+        
+        /// <summary>
+        /// Body of andThen, public so that any implementation can answer it.
+        /// </summary>
+        public static global::org.apache.commons.lang3.function.BooleanConsumer csj(global::org.apache.commons.lang3.function.BooleanConsumer consumer, global::org.apache.commons.lang3.function.BooleanConsumer after) {
+            return global::org.apache.commons.lang3.function.BooleanConsumer.ComposedConsumer.Create(consumer, after);
+        }
         
         /// <summary>
         /// This holds two consumers in a fixed order. Its accept passes both of them and the value
@@ -423,6 +445,47 @@ namespace org.apache.commons.lang3.function {
         [Signature("(Lorg/apache/commons/lang3/function/FailableBiPredicate<-TT;-TU;TE;>;)Lorg/apache/commons/lang3/function/FailableBiPredicate<TT;TU;TE;>;")]
         [Modifiers(Modifiers.Public)]
         global::org.apache.commons.lang3.function.FailableBiPredicate @or(global::org.apache.commons.lang3.function.FailableBiPredicate other);
+        
+        /// <summary>
+        /// Body of AndPredicate.test: second is not tested when first fails.
+        /// </summary>
+        private static bool ctx(global::org.apache.commons.lang3.function.FailableBiPredicate first, global::org.apache.commons.lang3.function.FailableBiPredicate second, object obj1, object obj2) {
+            return first.test(obj1, obj2) && second.test(obj1, obj2);
+        }
+        
+        private static bool cty(global::org.apache.commons.lang3.function.FailableBiPredicate predicate, object obj1, object obj2) {
+            return !predicate.test(obj1, obj2);
+        }
+        
+        /// <summary>
+        /// Body of OrPredicate.test: second is not tested when first holds.
+        /// </summary>
+        private static bool ctz(global::org.apache.commons.lang3.function.FailableBiPredicate first, global::org.apache.commons.lang3.function.FailableBiPredicate second, object obj1, object obj2) {
+            return first.test(obj1, obj2) || second.test(obj1, obj2);
+        }
+        
+        private static bool cua(object obj1, object obj2) {
+            return false;
+        }
+        
+        private static bool cub(object obj1, object obj2) {
+            return true;
+        }
+        
+        /// <summary>
+        /// Bodies of and, negate and or, public so that any implementation can answer them.
+        /// </summary>
+        public static global::org.apache.commons.lang3.function.FailableBiPredicate cuc(global::org.apache.commons.lang3.function.FailableBiPredicate predicate, global::org.apache.commons.lang3.function.FailableBiPredicate other) {
+            return global::org.apache.commons.lang3.function.FailableBiPredicate.AndPredicate.Create(predicate, other);
+        }
+        
+        public static global::org.apache.commons.lang3.function.FailableBiPredicate cud(global::org.apache.commons.lang3.function.FailableBiPredicate predicate) {
+            return global::org.apache.commons.lang3.function.FailableBiPredicate.NegatedPredicate.Create(predicate);
+        }
+        
+        public static global::org.apache.commons.lang3.function.FailableBiPredicate cue(global::org.apache.commons.lang3.function.FailableBiPredicate predicate, global::org.apache.commons.lang3.function.FailableBiPredicate other) {
+            return global::org.apache.commons.lang3.function.FailableBiPredicate.OrPredicate.Create(predicate, other);
+        }
         
         /// <summary>
         /// This stores two predicates in order. test hands first, second and both arguments to one
@@ -659,6 +722,24 @@ namespace org.apache.commons.lang3.function {
         [Signature("(Lorg/apache/commons/lang3/function/FailableByteConsumer<TE;>;)Lorg/apache/commons/lang3/function/FailableByteConsumer<TE;>;")]
         [Modifiers(Modifiers.Public)]
         global::org.apache.commons.lang3.function.FailableByteConsumer andThen(global::org.apache.commons.lang3.function.FailableByteConsumer after);
+        
+        /// <summary>
+        /// Body of ComposedConsumer.accept: first, then second, with the same value.
+        /// </summary>
+        private static void cug(global::org.apache.commons.lang3.function.FailableByteConsumer first, global::org.apache.commons.lang3.function.FailableByteConsumer second, byte value) {
+            first.accept(value);
+            second.accept(value);
+        }
+        
+        private static void cuh(byte value) {
+        }
+        
+        /// <summary>
+        /// Body of andThen, public so that any implementation can answer it.
+        /// </summary>
+        public static global::org.apache.commons.lang3.function.FailableByteConsumer cui(global::org.apache.commons.lang3.function.FailableByteConsumer consumer, global::org.apache.commons.lang3.function.FailableByteConsumer after) {
+            return global::org.apache.commons.lang3.function.FailableByteConsumer.ComposedConsumer.Create(consumer, after);
+        }
         
         /// <summary>
         /// This stores two consumers in order, and accept passes first, then second, to the helper.
@@ -1048,6 +1129,10 @@ namespace org.apache.commons.lang3.function {
         [Throws(new string[] { "java.lang.Throwable" })]
         double applyAsDouble(long l);
         
+        private static double cxm(long value) {
+            return 0d;
+        }
+        
         [SpecialName()]
         private sealed class NopFunction : FailableLongToDoubleFunction {
             
@@ -1093,6 +1178,10 @@ namespace org.apache.commons.lang3.function {
         [Signature("(D)I^TE;")]
         [Throws(new string[] { "java.lang.Throwable" })]
         int applyAsInt(double d);
+        
+        private static int cvd(double value) {
+            return 0;
+        }
         
         [SpecialName()]
         private sealed class NopFunction : FailableDoubleToIntFunction {

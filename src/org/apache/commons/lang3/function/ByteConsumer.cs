@@ -21,6 +21,27 @@ namespace org.apache.commons.lang3.function
 		ByteConsumer andThen(ByteConsumer after);
 
 		/// <summary>
+		/// Body of AndThenConsumer.accept: first, then second, with the same value.
+		/// </summary>
+		private static void csl(ByteConsumer first, ByteConsumer second, byte value)
+		{
+			first.accept(value);
+			second.accept(value);
+		}
+
+		private static void csm(byte value)
+		{
+		}
+
+		/// <summary>
+		/// Body of andThen, public so that any implementation can answer it.
+		/// </summary>
+		public static ByteConsumer csn(ByteConsumer consumer, ByteConsumer after)
+		{
+			return AndThenConsumer.Create(consumer, after);
+		}
+
+		/// <summary>
 		/// Runs first, then second, through csl; order is fixed by the constructor arguments.
 		/// </summary>
 		private sealed class AndThenConsumer : ByteConsumer

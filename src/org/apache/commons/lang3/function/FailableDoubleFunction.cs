@@ -12,6 +12,10 @@ namespace org.apache.commons.lang3.function {
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]
         object apply(double d);
         
+        private static object cus(double value) {
+            return null;
+        }
+        
         [global::System.Runtime.CompilerServices.SpecialName()]
         private sealed class NopFunction : global::org.apache.commons.lang3.function.FailableDoubleFunction {
             

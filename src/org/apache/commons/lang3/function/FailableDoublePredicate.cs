@@ -38,6 +38,55 @@ namespace org.apache.commons.lang3.function
 		FailableDoublePredicate or(FailableDoublePredicate other);
 
 		/// <summary>
+		/// Body of AndPredicate.test: second is not tested when first fails.
+		/// </summary>
+		private static bool cuu(FailableDoublePredicate first, FailableDoublePredicate second, double value)
+		{
+			return first.test(value) && second.test(value);
+		}
+
+		private static bool cuv(FailableDoublePredicate predicate, double value)
+		{
+			return !predicate.test(value);
+		}
+
+		/// <summary>
+		/// Body of OrPredicate.test: second is not tested when first holds.
+		/// </summary>
+		private static bool cuw(FailableDoublePredicate first, FailableDoublePredicate second, double value)
+		{
+			return first.test(value) || second.test(value);
+		}
+
+		private static bool cux(double value)
+		{
+			return false;
+		}
+
+		private static bool cuy(double value)
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// Bodies of and, negate and or, public so that any implementation can answer them.
+		/// </summary>
+		public static FailableDoublePredicate cuz(FailableDoublePredicate predicate, FailableDoublePredicate other)
+		{
+			return AndPredicate.Create(predicate, other);
+		}
+
+		public static FailableDoublePredicate cva(FailableDoublePredicate predicate)
+		{
+			return NegatedPredicate.Create(predicate);
+		}
+
+		public static FailableDoublePredicate cvb(FailableDoublePredicate predicate, FailableDoublePredicate other)
+		{
+			return OrPredicate.Create(predicate, other);
+		}
+
+		/// <summary>
 		/// Holds both operands by reference; evaluation is delegated to cuu, so any short-circuit
 		/// behaviour lives there, not in this class.
 		/// </summary>

@@ -37,6 +37,55 @@ namespace org.apache.commons.lang3.function
 		FailableIntPredicate or(FailableIntPredicate other);
 
 		/// <summary>
+		/// Body of AndPredicate.test: second is not tested when first fails.
+		/// </summary>
+		private static bool cwb(FailableIntPredicate first, FailableIntPredicate second, int value)
+		{
+			return first.test(value) && second.test(value);
+		}
+
+		private static bool cwc(FailableIntPredicate predicate, int value)
+		{
+			return !predicate.test(value);
+		}
+
+		/// <summary>
+		/// Body of OrPredicate.test: second is not tested when first holds.
+		/// </summary>
+		private static bool cwd(FailableIntPredicate first, FailableIntPredicate second, int value)
+		{
+			return first.test(value) || second.test(value);
+		}
+
+		private static bool cwe(int value)
+		{
+			return false;
+		}
+
+		private static bool cwf(int value)
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// Bodies of and, negate and or, public so that any implementation can answer them.
+		/// </summary>
+		public static FailableIntPredicate cwg(FailableIntPredicate predicate, FailableIntPredicate other)
+		{
+			return AndPredicate.Create(predicate, other);
+		}
+
+		public static FailableIntPredicate cwh(FailableIntPredicate predicate)
+		{
+			return NegatedPredicate.Create(predicate);
+		}
+
+		public static FailableIntPredicate cwi(FailableIntPredicate predicate, FailableIntPredicate other)
+		{
+			return OrPredicate.Create(predicate, other);
+		}
+
+		/// <summary>
 		/// Keeps both operands in constructor order; the combining logic is in cwb.
 		/// </summary>
 		private sealed class AndPredicate : FailableIntPredicate

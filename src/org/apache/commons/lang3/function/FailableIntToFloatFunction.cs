@@ -16,6 +16,11 @@ namespace org.apache.commons.lang3.function
 		[Signature("(I)F^TE;")]
 		float applyAsFloat(int i);
 
+		private static float cwm(int value)
+		{
+			return 0f;
+		}
+
 		/// <summary>
 		/// Shared instance created once from a stateless singleton.
 		/// </summary>

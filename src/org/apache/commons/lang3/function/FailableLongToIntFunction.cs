@@ -16,6 +16,11 @@ namespace org.apache.commons.lang3.function
 		[Signature("(J)I^TE;")]
 		int applyAsInt(long l);
 
+		private static int cxo(long value)
+		{
+			return 0;
+		}
+
 		/// <summary>
 		/// Shared instance backed by a stateless singleton.
 		/// </summary>

@@ -12,6 +12,9 @@ namespace org.apache.commons.lang3.function {
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]
         void accept(object obj, double d);
         
+        private static void cxy(object obj, double value) {
+        }
+        
         [global::System.Runtime.CompilerServices.SpecialName()]
         private sealed class NopConsumer : global::org.apache.commons.lang3.function.FailableObjDoubleConsumer {
             

@@ -12,6 +12,10 @@ namespace org.apache.commons.lang3.function {
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]
         bool applyAsBoolean(object obj);
         
+        private static bool cyp(object obj) {
+            return false;
+        }
+        
         [global::System.Runtime.CompilerServices.SpecialName()]
         private sealed class NopFunction : global::org.apache.commons.lang3.function.FailableToBooleanFunction {
             

@@ -12,6 +12,10 @@ namespace org.apache.commons.lang3.function {
         [global::IKVM.Attributes.SignatureAttribute("(TT;)D^TE;")]
         double applyAsDouble(object obj);
         
+        private static double cyt(object obj) {
+            return 0d;
+        }
+        
         [global::System.Runtime.CompilerServices.SpecialName()]
         private sealed class NopFunction : global::org.apache.commons.lang3.function.FailableToDoubleFunction {
             

@@ -20,6 +20,19 @@ namespace org.apache.commons.lang3.function
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
 		TriFunction andThen(Function after);
 
+		private static object czl(TriFunction function, Function after, object a, object b, object c)
+		{
+			return after.apply(function.apply(a, b, c));
+		}
+
+		/// <summary>
+		/// Body of andThen, public so that any implementation can answer it.
+		/// </summary>
+		public static TriFunction czm(TriFunction function, Function after)
+		{
+			return AndThenFunction.Create(function, after);
+		}
+
 		/// <summary>
 		/// Holds the inner function and the one applied to its result; czl runs them in that order.
 		/// </summary>

@@ -1,0 +1,6 @@
+namespace com.oracle.webservices.api.databinding {
+    public interface DatabindingMode {
+        
+        string value();
+    }
+}

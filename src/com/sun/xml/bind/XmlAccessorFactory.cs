@@ -1,0 +1,6 @@
+namespace com.sun.xml.bind {
+    public interface XmlAccessorFactory {
+        
+        global::java.lang.Class value();
+    }
+}

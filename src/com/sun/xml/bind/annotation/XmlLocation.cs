@@ -1,0 +1,6 @@
+namespace com.sun.xml.bind.annotation
+{
+	public interface XmlLocation
+	{
+	}
+}

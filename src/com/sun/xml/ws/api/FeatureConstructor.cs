@@ -1,0 +1,6 @@
+namespace com.sun.xml.ws.api {
+    public interface FeatureConstructor {
+        
+        string[] value();
+    }
+}

@@ -1,0 +1,6 @@
+namespace com.sun.xml.ws.developer {
+    public interface Serialization {
+        
+        string encoding();
+    }
+}

@@ -1,0 +1,7 @@
+namespace com.sun.xml.ws.developer
+{
+	public interface UsesJAXBContext
+	{
+		java.lang.Class value();
+	}
+}

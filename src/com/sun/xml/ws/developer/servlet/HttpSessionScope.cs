@@ -1,0 +1,4 @@
+namespace com.sun.xml.ws.developer.servlet {
+    public interface HttpSessionScope {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.annotation {
+    public interface Priority {
+        
+        int value();
+    }
+}

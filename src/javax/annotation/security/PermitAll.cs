@@ -1,0 +1,4 @@
+namespace javax.annotation.security {
+    public interface PermitAll {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.annotation.security {
+    public interface RunAs {
+        
+        string value();
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.annotation.sql {
+    public interface DataSourceDefinitions {
+        
+        global::javax.annotation.sql.DataSourceDefinition[] value();
+    }
+}

@@ -1,0 +1,4 @@
+namespace javax.mail {
+    public interface MailSessionDefinition {
+    }
+}

@@ -1,0 +1,6 @@
+namespace javax.mail {
+    public interface MailSessionDefinitions {
+        
+        global::javax.mail.MailSessionDefinition[] value();
+    }
+}

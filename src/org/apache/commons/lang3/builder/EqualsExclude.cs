@@ -1,0 +1,4 @@
+namespace org.apache.commons.lang3.builder {
+    public interface EqualsExclude {
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.apache.commons.lang3.builder
+{
+	public interface ToStringExclude
+	{
+	}
+}

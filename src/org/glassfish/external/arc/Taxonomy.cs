@@ -1,0 +1,8 @@
+namespace org.glassfish.external.arc {
+    public interface Taxonomy {
+        
+        global::org.glassfish.external.arc.Stability stability();
+        
+        string description();
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.glassfish.external.probe.provider.annotations {
+    public interface ProbeParam {
+        
+        string value();
+    }
+}

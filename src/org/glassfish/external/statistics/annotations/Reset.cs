@@ -1,0 +1,4 @@
+namespace org.glassfish.external.statistics.annotations {
+    public interface Reset {
+    }
+}

@@ -1,0 +1,6 @@
+namespace org.glassfish.gmbal {
+    public interface IncludeSubclass {
+        
+        global::java.lang.Class[] value();
+    }
+}

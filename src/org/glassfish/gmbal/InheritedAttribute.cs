@@ -1,0 +1,10 @@
+namespace org.glassfish.gmbal {
+    public interface InheritedAttribute {
+        
+        string description();
+        
+        string id();
+        
+        string methodName();
+    }
+}

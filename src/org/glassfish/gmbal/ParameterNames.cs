@@ -1,0 +1,7 @@
+namespace org.glassfish.gmbal
+{
+	public interface ParameterNames
+	{
+		string[] value();
+	}
+}
