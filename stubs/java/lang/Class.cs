@@ -23,7 +23,7 @@ namespace java.lang
 
 		public static explicit operator Type(Class cls)
 		{
-			return cls.type;
+			return cls?.type;
 		}
 	}
 }

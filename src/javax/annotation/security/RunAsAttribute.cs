@@ -834,7 +834,7 @@ namespace org.glassfish.gmbal {
         }
         
         // Only description can be set through the constructor. id and methodName go through the
-        // write-only properties below.
+        // properties below.
         [HideFromJava]
         public InheritedAttributeAttribute(string description) : 
                 this() {
@@ -851,10 +851,14 @@ namespace org.glassfish.gmbal {
             return ((string)(this.getValue("id")));
         }
         
-        // The property is write-only and hidden from Java. It exists so .NET attribute syntax can
-        // name the element, and reads go through the interface method.
+        // The property is hidden from Java. It exists so .NET attribute syntax can name the
+        // element; its getter reads what the interface method returns.
         [HideFromJava]
         public string id {
+            [HideFromJava]
+            get {
+                return ((string)(this.getValue("id")));
+            }
             [HideFromJava]
             set {
                 this.setValue("id", value);
@@ -865,10 +869,14 @@ namespace org.glassfish.gmbal {
             return ((string)(this.getValue("methodName")));
         }
         
-        // The property is write-only and stored under "methodName", the same key the interface
+        // The property is stored under "methodName", the same key the interface
         // getter reads.
         [HideFromJava]
         public string methodName {
+            [HideFromJava]
+            get {
+                return ((string)(this.getValue("methodName")));
+            }
             [HideFromJava]
             set {
                 this.setValue("methodName", value);
@@ -1010,10 +1018,14 @@ namespace com.sun.xml.ws.developer {
             return ((string)(this.getValue("encoding")));
         }
         
-        // The property is write-only and hidden from Java. Reads go through
-        // Serialization.encoding().
+        // The property is hidden from Java. Its getter reads what Serialization.encoding()
+        // returns.
         [HideFromJava]
         public string encoding {
+            [HideFromJava]
+            get {
+                return ((string)(this.getValue("encoding")));
+            }
             [HideFromJava]
             set {
                 this.setValue("encoding", value);
@@ -1057,10 +1069,14 @@ namespace com.sun.xml.ws.dump {
             return this.getBooleanValue("enabled");
         }
         
-        // This and the other properties below are write-only setters for .NET attribute syntax.
+        // This and the other properties below let .NET attribute syntax set and read the elements.
         // Each writes the key that its interface getter reads.
         [HideFromJava]
         public bool enabled {
+            [HideFromJava]
+            get {
+                return this.getBooleanValue("enabled");
+            }
             [HideFromJava]
             set {
                 this.setValue("enabled", value);
@@ -1074,6 +1090,10 @@ namespace com.sun.xml.ws.dump {
         [HideFromJava]
         public string messageLoggingRoot {
             [HideFromJava]
+            get {
+                return ((string)(this.getValue("messageLoggingRoot")));
+            }
+            [HideFromJava]
             set {
                 this.setValue("messageLoggingRoot", value);
             }
@@ -1085,6 +1105,10 @@ namespace com.sun.xml.ws.dump {
         
         [HideFromJava]
         public string messageLoggingLevel {
+            [HideFromJava]
+            get {
+                return ((string)(this.getValue("messageLoggingLevel")));
+            }
             [HideFromJava]
             set {
                 this.setValue("messageLoggingLevel", value);
@@ -1098,6 +1122,10 @@ namespace com.sun.xml.ws.dump {
         
         [HideFromJava]
         public bool storeMessages {
+            [HideFromJava]
+            get {
+                return this.getBooleanValue("storeMessages");
+            }
             [HideFromJava]
             set {
                 this.setValue("storeMessages", value);

@@ -28,6 +28,10 @@ namespace org.glassfish.gmbal {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool isSingleton {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("isSingleton");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("isSingleton", value);
             }
@@ -39,6 +43,10 @@ namespace org.glassfish.gmbal {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string group {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("group");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("group", value);
@@ -54,6 +62,10 @@ namespace org.glassfish.gmbal {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string[] subTypes {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return ((string[])(this.getValue("subTypes")));
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("subTypes", value);
             }
@@ -65,6 +77,10 @@ namespace org.glassfish.gmbal {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string genericInterfaceName {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("genericInterfaceName");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("genericInterfaceName", value);
@@ -79,6 +95,10 @@ namespace org.glassfish.gmbal {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool immutableInfo {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("immutableInfo");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("immutableInfo", value);
             }
@@ -90,6 +110,10 @@ namespace org.glassfish.gmbal {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string interfaceClassName {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("interfaceClassName");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("interfaceClassName", value);
@@ -104,6 +128,10 @@ namespace org.glassfish.gmbal {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string type {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("type");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("type", value);

@@ -26,6 +26,10 @@ namespace org.glassfish.gmbal {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string id {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("id");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("id", value);
             }
@@ -39,6 +43,10 @@ namespace org.glassfish.gmbal {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public Impact.__Enum impact {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return global::System.Enum.Parse<Impact.__Enum>(((global::java.lang.Enum)this.getValue("impact")).name());
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("impact", ((object)(value)));

@@ -27,6 +27,10 @@ namespace org.glassfish.external.arc {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public Stability.__Enum stability {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return global::System.Enum.Parse<Stability.__Enum>(((global::java.lang.Enum)this.getValue("stability")).name());
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("stability", ((object)(value)));
             }
@@ -39,6 +43,10 @@ namespace org.glassfish.external.arc {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string description {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("description");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("description", value);

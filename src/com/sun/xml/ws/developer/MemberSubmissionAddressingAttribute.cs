@@ -25,6 +25,10 @@ namespace com.sun.xml.ws.developer {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool enabled {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("enabled");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("enabled", value);
             }
@@ -38,6 +42,10 @@ namespace com.sun.xml.ws.developer {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool @required {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("required");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("required", value);
             }
@@ -50,6 +58,10 @@ namespace com.sun.xml.ws.developer {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public MemberSubmissionAddressing.Validation.__Enum validation {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return global::System.Enum.Parse<MemberSubmissionAddressing.Validation.__Enum>(((global::java.lang.Enum)this.getValue("validation")).name());
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("validation", ((object)(value)));

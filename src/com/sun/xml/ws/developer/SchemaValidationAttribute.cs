@@ -27,6 +27,10 @@ namespace com.sun.xml.ws.developer {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public global::System.Type handler {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (global::System.Type)(global::java.lang.Class)this.getValue("handler");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("handler", ((object)(value)));
             }
@@ -40,6 +44,10 @@ namespace com.sun.xml.ws.developer {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool inbound {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("inbound");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("inbound", value);
             }
@@ -51,6 +59,10 @@ namespace com.sun.xml.ws.developer {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool outbound {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("outbound");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("outbound", value);

@@ -26,6 +26,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string name {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("name");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("name", value);
             }
@@ -38,6 +42,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool hidden {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("hidden");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("hidden", value);
@@ -52,6 +60,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool self {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("self");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("self", value);
             }
@@ -63,6 +75,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string providerName {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("providerName");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("providerName", value);
@@ -76,6 +92,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string moduleName {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("moduleName");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("moduleName", value);
             }
@@ -87,6 +107,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool stateful {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("stateful");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("stateful", value);
@@ -101,6 +125,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string profileNames {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("profileNames");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("profileNames", value);
             }
@@ -113,6 +141,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool statefulReturn {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("statefulReturn");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("statefulReturn", value);
@@ -127,6 +159,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public bool statefulException {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return this.getBooleanValue("statefulException");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("statefulException", value);

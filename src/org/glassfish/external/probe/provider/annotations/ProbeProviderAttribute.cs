@@ -1,7 +1,7 @@
 namespace org.glassfish.external.probe.provider.annotations {
     /// <summary>
     /// Exposes the probe provider annotation to .NET code; Java callers read values through the
-    /// interface methods, .NET code sets them through the write-only properties.
+    /// interface methods, .NET code sets and reads them through the properties.
     /// </summary>
     [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Final)]
     [global::IKVM.Attributes.InnerClassAttribute("org.glassfish.external.probe.provider.annotations.$ProxyProbeProvider", global::IKVM.Attributes.Modifiers.Final)]
@@ -26,10 +26,14 @@ namespace org.glassfish.external.probe.provider.annotations {
             return (string)this.getValue("providerName");
         }
         
-        // Write-only so .NET attribute syntax can set it; reads go through the interface method
-        // above.
+        // Lets .NET attribute syntax set the element; the getter reads what the interface method
+        // above returns.
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string providerName {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("providerName");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("providerName", value);
@@ -43,6 +47,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string moduleProviderName {
             [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("moduleProviderName");
+            }
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("moduleProviderName", value);
             }
@@ -54,6 +62,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string moduleName {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("moduleName");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("moduleName", value);
@@ -68,6 +80,10 @@ namespace org.glassfish.external.probe.provider.annotations {
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public string probeProviderName {
+            [global::IKVM.Attributes.HideFromJavaAttribute()]
+            get {
+                return (string)this.getValue("probeProviderName");
+            }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
                 this.setValue("probeProviderName", value);
