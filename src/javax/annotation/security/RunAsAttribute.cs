@@ -208,7 +208,7 @@ namespace org.apache.commons.lang3.function {
         /// This is the shared no-op instance of the interface. It is declared static readonly, so
         /// it cannot be reassigned after type initialization.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableToIntFunction NOP;
+        public static readonly global::org.apache.commons.lang3.function.FailableToIntFunction NOP = global::org.apache.commons.lang3.function.FailableToIntFunction.NopFunction.GetInstance();
         
         /// <summary>
         /// The generic signature keeps the Java type parameters T and E, so the declared Throwable
@@ -268,7 +268,7 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// This is the shared no-op consumer. It is static readonly.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.BooleanConsumer NOP;
+        public static readonly global::org.apache.commons.lang3.function.BooleanConsumer NOP = global::org.apache.commons.lang3.function.BooleanConsumer.NopConsumer.GetInstance();
         
         void accept(bool b);
         
@@ -416,9 +416,9 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// FALSE and TRUE are shared static readonly constant predicates.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate FALSE;
+        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate FALSE = global::org.apache.commons.lang3.function.FailableBiPredicate.FirstConstantPredicate.GetInstance();
         
-        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate TRUE;
+        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate TRUE = global::org.apache.commons.lang3.function.FailableBiPredicate.SecondConstantPredicate.GetInstance();
         
         /// <summary>
         /// The two arguments keep the Java type parameters T and U, and a failure is declared as E.
@@ -710,7 +710,7 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// This is the shared no-op consumer. It is static readonly.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableByteConsumer NOP;
+        public static readonly global::org.apache.commons.lang3.function.FailableByteConsumer NOP = global::org.apache.commons.lang3.function.FailableByteConsumer.NopConsumer.GetInstance();
         
         /// <summary>
         /// A byte here is the .NET unsigned byte, standing in for the Java type B in the signature.
@@ -1148,7 +1148,7 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// This is the shared no-op function. It is static readonly.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableLongToDoubleFunction NOP;
+        public static readonly global::org.apache.commons.lang3.function.FailableLongToDoubleFunction NOP = global::org.apache.commons.lang3.function.FailableLongToDoubleFunction.NopFunction.GetInstance();
         
         /// <summary>
         /// The long argument maps to the Java type J and the double result to D.
@@ -1198,7 +1198,7 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// This is the shared no-op function. It is static readonly.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableDoubleToIntFunction NOP;
+        public static readonly global::org.apache.commons.lang3.function.FailableDoubleToIntFunction NOP = global::org.apache.commons.lang3.function.FailableDoubleToIntFunction.NopFunction.GetInstance();
         
         /// <summary>
         /// The double argument maps to the Java type D and the int result to I.

@@ -6,7 +6,7 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// Shared no-op instance usable wherever a function taking a double is expected.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableDoubleFunction NOP;
+        public static readonly global::org.apache.commons.lang3.function.FailableDoubleFunction NOP = global::org.apache.commons.lang3.function.FailableDoubleFunction.NopFunction.getInstance();
         
         [global::IKVM.Attributes.SignatureAttribute("(D)TR;^TE;")]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]

@@ -6,7 +6,7 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// Shared no-op instance for callers that need a consumer but have no action to run.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableObjDoubleConsumer NOP;
+        public static readonly global::org.apache.commons.lang3.function.FailableObjDoubleConsumer NOP = global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.NopConsumer.getInstance();
         
         [global::IKVM.Attributes.SignatureAttribute("(TT;D)V^TE;")]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]

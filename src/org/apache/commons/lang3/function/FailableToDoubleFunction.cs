@@ -6,7 +6,7 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// Shared no-op instance; callers can pass it where a function is required instead of null.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableToDoubleFunction NOP;
+        public static readonly global::org.apache.commons.lang3.function.FailableToDoubleFunction NOP = global::org.apache.commons.lang3.function.FailableToDoubleFunction.NopFunction.getInstance();
         
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.lang.Throwable" })]
         [global::IKVM.Attributes.SignatureAttribute("(TT;)D^TE;")]
