@@ -116,6 +116,12 @@ namespace Program.Tests
 			Assert.Equal(5432, attr.portNumber);
 			Assert.Null(attr.user);
 			Assert.Equal(0, attr.maxPoolSize);
+
+			string[] properties = { "ssl=false" };
+			DataSourceDefinitionAttribute built = new DataSourceDefinitionAttribute("java:app/b", "B") { properties = properties };
+			properties[0] = "ssl=true";
+			((DataSourceDefinition)built).properties()[0] = "ssl=true";
+			Assert.Equal(new[] { "ssl=false" }, built.properties);
 		}
 
 		[Fact]

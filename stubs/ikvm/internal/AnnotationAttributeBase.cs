@@ -29,9 +29,11 @@ namespace ikvm.@internal
 			values[name] = toJava(value);
 		}
 
+		// An array comes back as a copy, so a caller that changes it leaves the element as it was.
 		protected object getValue(string name)
 		{
-			return values.GetValueOrDefault(name);
+			object value = values.GetValueOrDefault(name);
+			return value is Array array ? array.Clone() : value;
 		}
 
 		protected bool getBooleanValue(string name)
@@ -44,8 +46,8 @@ namespace ikvm.@internal
 			return values.TryGetValue(name, out object value) ? (int)value : 0;
 		}
 
-		// A Type becomes its Class, a Type[] a Class[], and a value of the __Enum nested in a Java
-		// enum class becomes that class's constant of the same name.
+		// A Type becomes its Class, a Type[] a Class[], a value of the __Enum nested in a Java
+		// enum class becomes that class's constant of the same name, and any other array is copied.
 		private static object toJava(object value)
 		{
 			switch (value)
@@ -56,6 +58,8 @@ namespace ikvm.@internal
 					return Array.ConvertAll(types, Class.forType);
 				case System.Enum constant when constant.GetType().DeclaringType?.IsSubclassOf(typeof(java.lang.Enum)) == true:
 					return constant.GetType().DeclaringType.GetField(constant.ToString()).GetValue(null);
+				case Array array:
+					return array.Clone();
 				default:
 					return value;
 			}

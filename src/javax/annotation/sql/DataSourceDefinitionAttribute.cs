@@ -338,8 +338,8 @@ namespace javax.annotation.sql
 
 		string[] DataSourceDefinition.properties()
 		{
-			// Returns the stored array as is, so changes made by the caller reach the stored
-			// value.
+			// Returns a copy of the stored array, so changes made by the caller leave the stored
+			// value as it was.
 			return (string[])getValue("properties");
 		}
 
@@ -354,8 +354,8 @@ namespace javax.annotation.sql
 			[IKVM.Attributes.HideFromJava]
 			set
 			{
-				// The array is stored by reference, so later changes by the caller change the
-				// attribute's value.
+				// The array is copied when stored, so later changes by the caller leave the
+				// attribute's value as it was.
 				setValue("properties", value);
 			}
 		}
