@@ -416,9 +416,9 @@ namespace org.apache.commons.lang3.function {
         /// <summary>
         /// FALSE and TRUE are shared static readonly constant predicates.
         /// </summary>
-        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate FALSE = global::org.apache.commons.lang3.function.FailableBiPredicate.FirstConstantPredicate.GetInstance();
+        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate FALSE = global::org.apache.commons.lang3.function.FailableBiPredicate.FalsePredicate.GetInstance();
         
-        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate TRUE = global::org.apache.commons.lang3.function.FailableBiPredicate.SecondConstantPredicate.GetInstance();
+        public static readonly global::org.apache.commons.lang3.function.FailableBiPredicate TRUE = global::org.apache.commons.lang3.function.FailableBiPredicate.TruePredicate.GetInstance();
         
         /// <summary>
         /// The two arguments keep the Java type parameters T and U, and a failure is declared as E.
@@ -620,19 +620,19 @@ namespace org.apache.commons.lang3.function {
         /// This is a stateless singleton. test takes only the two arguments, with no stored state.
         /// </summary>
         [SpecialName()]
-        private sealed class FirstConstantPredicate : FailableBiPredicate {
+        private sealed class FalsePredicate : FailableBiPredicate {
             
-            internal FirstConstantPredicate() {}
+            internal FalsePredicate() {}
             
             internal static FailableBiPredicate GetInstance() {
-                return global::org.apache.commons.lang3.function.FailableBiPredicate.FirstConstantPredicate.instance;
+                return global::org.apache.commons.lang3.function.FailableBiPredicate.FalsePredicate.instance;
             }
             
             /// <summary>
             /// This is created once during static initialization and shared by every GetInstance
             /// call.
             /// </summary>
-            private static global::org.apache.commons.lang3.function.FailableBiPredicate.FirstConstantPredicate instance = new global::org.apache.commons.lang3.function.FailableBiPredicate.FirstConstantPredicate();
+            private static global::org.apache.commons.lang3.function.FailableBiPredicate.FalsePredicate instance = new global::org.apache.commons.lang3.function.FailableBiPredicate.FalsePredicate();
             
             [HideFromJava]
             public bool test(object obj1, object obj2) {
@@ -657,21 +657,21 @@ namespace org.apache.commons.lang3.function {
         
         /// <summary>
         /// This is a second stateless singleton. Its test goes through a different helper than
-        /// FirstConstantPredicate.
+        /// FalsePredicate.
         /// </summary>
         [SpecialName()]
-        private sealed class SecondConstantPredicate : FailableBiPredicate {
+        private sealed class TruePredicate : FailableBiPredicate {
             
-            internal SecondConstantPredicate() {}
+            internal TruePredicate() {}
             
             internal static FailableBiPredicate GetInstance() {
-                return global::org.apache.commons.lang3.function.FailableBiPredicate.SecondConstantPredicate.instance;
+                return global::org.apache.commons.lang3.function.FailableBiPredicate.TruePredicate.instance;
             }
             
             /// <summary>
             /// This is created once during static initialization and shared.
             /// </summary>
-            private static global::org.apache.commons.lang3.function.FailableBiPredicate.SecondConstantPredicate instance = new global::org.apache.commons.lang3.function.FailableBiPredicate.SecondConstantPredicate();
+            private static global::org.apache.commons.lang3.function.FailableBiPredicate.TruePredicate instance = new global::org.apache.commons.lang3.function.FailableBiPredicate.TruePredicate();
             
             [HideFromJava]
             public bool test(object obj1, object obj2) {
