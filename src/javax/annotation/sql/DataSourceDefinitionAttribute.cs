@@ -20,9 +20,9 @@ namespace javax.annotation.sql
 		// Raw definition from the runtime; it may carry any element, including ones without a
 		// public setter.
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public DataSourceDefinitionAttribute(object[] a) : this()
+		public DataSourceDefinitionAttribute(object[] definition) : this()
 		{
-			base.setDefinition(a);
+			base.setDefinition(definition);
 		}
 
 		// Private so an instance always has a name and class name set, or comes from a full

@@ -9,9 +9,9 @@ namespace javax.annotation.sql {
     public sealed class DataSourceDefinitionsAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::javax.annotation.sql.DataSourceDefinitions {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public DataSourceDefinitionsAttribute(object[] a) : 
+        public DataSourceDefinitionsAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         // Private; the only public way to build this is from a packed array.

@@ -10,9 +10,9 @@ namespace org.glassfish.gmbal {
     public sealed class AMXMetadataAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.gmbal.AMXMetadata {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public AMXMetadataAttribute(object[] a) : 
+        public AMXMetadataAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public AMXMetadataAttribute() : 

@@ -9,9 +9,9 @@ namespace org.glassfish.gmbal {
     public sealed class InheritedAttributesAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.gmbal.InheritedAttributes {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public InheritedAttributesAttribute(object[] a) : 
+        public InheritedAttributesAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         // Private; the only public way to build this is from a packed array.

@@ -10,9 +10,9 @@ namespace org.glassfish.gmbal {
     public sealed class ManagedOperationAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.gmbal.ManagedOperation {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public ManagedOperationAttribute(object[] a) : 
+        public ManagedOperationAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public ManagedOperationAttribute() : 

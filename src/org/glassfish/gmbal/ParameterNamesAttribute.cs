@@ -19,11 +19,11 @@ namespace org.glassfish.gmbal
 	public sealed class ParameterNamesAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.gmbal.ParameterNames
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public ParameterNamesAttribute(object[] a) : this()
+		public ParameterNamesAttribute(object[] definition) : this()
 		{
 			// The raw definition array is handed to the base unchanged; its layout is set by the
 			// runtime that builds it.
-			base.setDefinition(a);
+			base.setDefinition(definition);
 		}
 
 		public ParameterNamesAttribute() : base(ClassLiteral<global::org.glassfish.gmbal.ParameterNames>.Value)

@@ -10,9 +10,9 @@ namespace org.glassfish.external.arc {
     public sealed class TaxonomyAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.external.arc.Taxonomy {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public TaxonomyAttribute(object[] a) : 
+        public TaxonomyAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public TaxonomyAttribute() : 

@@ -8,9 +8,9 @@ namespace com.oracle.webservices.api.databinding {
     public sealed class DatabindingModeAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::com.oracle.webservices.api.databinding.DatabindingMode {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public DatabindingModeAttribute(object[] a) : 
+        public DatabindingModeAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         // Private so code outside must supply either the packed array or the value string.

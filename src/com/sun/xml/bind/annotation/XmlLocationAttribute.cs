@@ -17,9 +17,9 @@ namespace com.sun.xml.bind.annotation
 	public sealed class XmlLocationAttribute : global::ikvm.@internal.AnnotationAttributeBase, XmlLocation
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public XmlLocationAttribute(object[] a) : this()
+		public XmlLocationAttribute(object[] definition) : this()
 		{
-			base.setDefinition(a);
+			base.setDefinition(definition);
 		}
 
 		// Public no-argument constructor, since the marker carries no values.

@@ -9,9 +9,9 @@ namespace com.sun.xml.ws.api {
     public sealed class FeatureConstructorAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::com.sun.xml.ws.api.FeatureConstructor {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public FeatureConstructorAttribute(object[] a) : 
+        public FeatureConstructorAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public FeatureConstructorAttribute() : 

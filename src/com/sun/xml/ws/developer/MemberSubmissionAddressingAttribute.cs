@@ -9,9 +9,9 @@ namespace com.sun.xml.ws.developer {
     public sealed class MemberSubmissionAddressingAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::com.sun.xml.ws.developer.MemberSubmissionAddressing {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public MemberSubmissionAddressingAttribute(object[] a) : 
+        public MemberSubmissionAddressingAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public MemberSubmissionAddressingAttribute() : 

@@ -10,9 +10,9 @@ namespace com.sun.xml.ws.developer {
     public sealed class SchemaValidationAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::com.sun.xml.ws.developer.SchemaValidation {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public SchemaValidationAttribute(object[] a) : 
+        public SchemaValidationAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public SchemaValidationAttribute() : 

@@ -18,9 +18,9 @@ namespace com.sun.xml.ws.developer
 	public sealed class UsesJAXBContextAttribute : global::ikvm.@internal.AnnotationAttributeBase, UsesJAXBContext
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public UsesJAXBContextAttribute(object[] a) : this()
+		public UsesJAXBContextAttribute(object[] definition) : this()
 		{
-			base.setDefinition(a);
+			base.setDefinition(definition);
 		}
 
 		// Private so callers cannot create an instance with no value set.

@@ -17,9 +17,9 @@ namespace org.apache.commons.lang3.builder
 	public sealed class ToStringExcludeAttribute : global::ikvm.@internal.AnnotationAttributeBase, ToStringExclude
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public ToStringExcludeAttribute(object[] a) : this()
+		public ToStringExcludeAttribute(object[] definition) : this()
 		{
-			base.setDefinition(a);
+			base.setDefinition(definition);
 		}
 
 		// Public no-argument constructor, since there are no values to supply.

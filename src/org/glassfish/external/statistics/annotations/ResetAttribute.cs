@@ -9,10 +9,10 @@ namespace org.glassfish.external.statistics.annotations {
     public sealed class ResetAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.external.statistics.annotations.Reset {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public ResetAttribute(object[] a) : 
+        public ResetAttribute(object[] definition) : 
                 this() {
             // A packed array is still accepted so this builds like the other annotation classes.
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public ResetAttribute() : 

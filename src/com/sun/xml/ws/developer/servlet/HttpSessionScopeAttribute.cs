@@ -9,10 +9,10 @@ namespace com.sun.xml.ws.developer.servlet {
     public sealed class HttpSessionScopeAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::com.sun.xml.ws.developer.servlet.HttpSessionScope {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public HttpSessionScopeAttribute(object[] a) : 
+        public HttpSessionScopeAttribute(object[] definition) : 
                 this() {
             // A packed array is still accepted so this builds like the other annotation classes.
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public HttpSessionScopeAttribute() : 

@@ -9,10 +9,10 @@ namespace org.glassfish.external.probe.provider.annotations {
     public sealed class ProbeAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.external.probe.provider.annotations.Probe {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public ProbeAttribute(object[] a) : 
+        public ProbeAttribute(object[] definition) : 
                 this() {
             // Values arrive as one packed array and are applied in a single call.
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public ProbeAttribute() : 

@@ -9,9 +9,9 @@ namespace org.glassfish.external.probe.provider.annotations {
     public sealed class ProbeParamAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.external.probe.provider.annotations.ProbeParam {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public ProbeParamAttribute(object[] a) : 
+        public ProbeParamAttribute(object[] definition) : 
                 this() {
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         // Private so code outside must supply either the packed array or the value string.

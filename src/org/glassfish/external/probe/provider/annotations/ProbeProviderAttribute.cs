@@ -10,11 +10,11 @@ namespace org.glassfish.external.probe.provider.annotations {
     public sealed class ProbeProviderAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.glassfish.external.probe.provider.annotations.ProbeProvider {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        public ProbeProviderAttribute(object[] a) : 
+        public ProbeProviderAttribute(object[] definition) : 
                 this() {
             // Values arrive as one packed array and are applied in a single call after the base is
             // set up by the chained constructor.
-            this.setDefinition(a);
+            this.setDefinition(definition);
         }
         
         public ProbeProviderAttribute() : 
