@@ -49,29 +49,29 @@ namespace org.apache.commons.lang3.function
 			private readonly ByteConsumer first;
 			private readonly ByteConsumer second;
 
-			internal AndThenConsumer(ByteConsumer a, ByteConsumer b)
+			internal AndThenConsumer(ByteConsumer first, ByteConsumer second)
 			{
-				first = a;
-				second = b;
+				this.first = first;
+				this.second = second;
 			}
 
-			internal static ByteConsumer Create(ByteConsumer a, ByteConsumer b)
+			internal static ByteConsumer Create(ByteConsumer first, ByteConsumer second)
 			{
-				ByteConsumer result = new AndThenConsumer(a, b);
+				ByteConsumer result = new AndThenConsumer(first, second);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public void accept(byte a)
+			public void accept(byte value)
 			{
-				ByteConsumer.csl(first, second, a);
+				ByteConsumer.csl(first, second, value);
 			}
 
-			public ByteConsumer andThen(ByteConsumer a)
+			public ByteConsumer andThen(ByteConsumer after)
 			{
 				// Chaining again nests a new wrapper around this one, so the earlier consumers
 				// still run first.
-				return ByteConsumer.csn(this, a);
+				return ByteConsumer.csn(this, after);
 			}
 		}
 
@@ -90,15 +90,15 @@ namespace org.apache.commons.lang3.function
 			private static NopConsumer instance = new NopConsumer();
 
 			[IKVM.Attributes.HideFromJava]
-			public void accept(byte a)
+			public void accept(byte value)
 			{
 				// Does nothing with the value beyond what csm does.
-				ByteConsumer.csm(a);
+				ByteConsumer.csm(value);
 			}
 
-			public ByteConsumer andThen(ByteConsumer a)
+			public ByteConsumer andThen(ByteConsumer after)
 			{
-				return ByteConsumer.csn(this, a);
+				return ByteConsumer.csn(this, after);
 			}
 		}
 	}

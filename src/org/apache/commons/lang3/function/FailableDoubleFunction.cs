@@ -30,10 +30,10 @@ namespace org.apache.commons.lang3.function {
             private static global::org.apache.commons.lang3.function.FailableDoubleFunction.NopFunction instance = new global::org.apache.commons.lang3.function.FailableDoubleFunction.NopFunction();
 
             [global::IKVM.Attributes.HideFromJavaAttribute()]
-            public object apply(double a) {
+            public object apply(double value) {
                 // The double is passed through unchanged to a static helper; its result is
                 // returned as is.
-                return global::org.apache.commons.lang3.function.FailableDoubleFunction.cus(((double)(a)));
+                return global::org.apache.commons.lang3.function.FailableDoubleFunction.cus(((double)(value)));
             }
         }
     }

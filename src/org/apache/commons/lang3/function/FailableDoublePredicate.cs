@@ -95,31 +95,31 @@ namespace org.apache.commons.lang3.function
 			private readonly FailableDoublePredicate first;
 			private readonly FailableDoublePredicate second;
 
-			internal AndPredicate(FailableDoublePredicate a, FailableDoublePredicate b)
+			internal AndPredicate(FailableDoublePredicate first, FailableDoublePredicate second)
 			{
-				first = a;
-				second = b;
+				this.first = first;
+				this.second = second;
 			}
 
-			internal static FailableDoublePredicate Create(FailableDoublePredicate a, FailableDoublePredicate b)
+			internal static FailableDoublePredicate Create(FailableDoublePredicate first, FailableDoublePredicate second)
 			{
-				FailableDoublePredicate result = new AndPredicate(a, b);
+				FailableDoublePredicate result = new AndPredicate(first, second);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(double a)
+			public bool test(double value)
 			{
 				// Order of first and second is kept as passed to the constructor, which matters if
 				// either operand throws or has side effects.
-				return FailableDoublePredicate.cuu(first, second, a);
+				return FailableDoublePredicate.cuu(first, second, value);
 			}
 
-			public FailableDoublePredicate and(FailableDoublePredicate a)
+			public FailableDoublePredicate and(FailableDoublePredicate other)
 			{
 				// Composing always builds a fresh wrapper around this instance, so long chains
 				// nest one level per call.
-				return FailableDoublePredicate.cuz(this, a);
+				return FailableDoublePredicate.cuz(this, other);
 			}
 
 			public FailableDoublePredicate negate()
@@ -127,9 +127,9 @@ namespace org.apache.commons.lang3.function
 				return FailableDoublePredicate.cva(this);
 			}
 
-			public FailableDoublePredicate or(FailableDoublePredicate a)
+			public FailableDoublePredicate or(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cvb(this, a);
+				return FailableDoublePredicate.cvb(this, other);
 			}
 		}
 
@@ -140,26 +140,26 @@ namespace org.apache.commons.lang3.function
 		{
 			private readonly FailableDoublePredicate predicate;
 
-			internal NegatedPredicate(FailableDoublePredicate a)
+			internal NegatedPredicate(FailableDoublePredicate predicate)
 			{
-				predicate = a;
+				this.predicate = predicate;
 			}
 
-			internal static FailableDoublePredicate Create(FailableDoublePredicate a)
+			internal static FailableDoublePredicate Create(FailableDoublePredicate predicate)
 			{
-				FailableDoublePredicate result = new NegatedPredicate(a);
+				FailableDoublePredicate result = new NegatedPredicate(predicate);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(double a)
+			public bool test(double value)
 			{
-				return FailableDoublePredicate.cuv(predicate, a);
+				return FailableDoublePredicate.cuv(predicate, value);
 			}
 
-			public FailableDoublePredicate and(FailableDoublePredicate a)
+			public FailableDoublePredicate and(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cuz(this, a);
+				return FailableDoublePredicate.cuz(this, other);
 			}
 
 			public FailableDoublePredicate negate()
@@ -167,9 +167,9 @@ namespace org.apache.commons.lang3.function
 				return FailableDoublePredicate.cva(this);
 			}
 
-			public FailableDoublePredicate or(FailableDoublePredicate a)
+			public FailableDoublePredicate or(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cvb(this, a);
+				return FailableDoublePredicate.cvb(this, other);
 			}
 		}
 
@@ -181,27 +181,27 @@ namespace org.apache.commons.lang3.function
 			private readonly FailableDoublePredicate first;
 			private readonly FailableDoublePredicate second;
 
-			internal OrPredicate(FailableDoublePredicate a, FailableDoublePredicate b)
+			internal OrPredicate(FailableDoublePredicate first, FailableDoublePredicate second)
 			{
-				first = a;
-				second = b;
+				this.first = first;
+				this.second = second;
 			}
 
-			internal static FailableDoublePredicate Create(FailableDoublePredicate a, FailableDoublePredicate b)
+			internal static FailableDoublePredicate Create(FailableDoublePredicate first, FailableDoublePredicate second)
 			{
-				FailableDoublePredicate result = new OrPredicate(a, b);
+				FailableDoublePredicate result = new OrPredicate(first, second);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(double a)
+			public bool test(double value)
 			{
-				return FailableDoublePredicate.cuw(first, second, a);
+				return FailableDoublePredicate.cuw(first, second, value);
 			}
 
-			public FailableDoublePredicate and(FailableDoublePredicate a)
+			public FailableDoublePredicate and(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cuz(this, a);
+				return FailableDoublePredicate.cuz(this, other);
 			}
 
 			public FailableDoublePredicate negate()
@@ -209,9 +209,9 @@ namespace org.apache.commons.lang3.function
 				return FailableDoublePredicate.cva(this);
 			}
 
-			public FailableDoublePredicate or(FailableDoublePredicate a)
+			public FailableDoublePredicate or(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cvb(this, a);
+				return FailableDoublePredicate.cvb(this, other);
 			}
 		}
 
@@ -236,14 +236,14 @@ namespace org.apache.commons.lang3.function
 			private static FalsePredicate instance = new FalsePredicate();
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(double a)
+			public bool test(double value)
 			{
-				return FailableDoublePredicate.cux(a);
+				return FailableDoublePredicate.cux(value);
 			}
 
-			public FailableDoublePredicate and(FailableDoublePredicate a)
+			public FailableDoublePredicate and(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cuz(this, a);
+				return FailableDoublePredicate.cuz(this, other);
 			}
 
 			public FailableDoublePredicate negate()
@@ -251,9 +251,9 @@ namespace org.apache.commons.lang3.function
 				return FailableDoublePredicate.cva(this);
 			}
 
-			public FailableDoublePredicate or(FailableDoublePredicate a)
+			public FailableDoublePredicate or(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cvb(this, a);
+				return FailableDoublePredicate.cvb(this, other);
 			}
 		}
 
@@ -275,14 +275,14 @@ namespace org.apache.commons.lang3.function
 			private static TruePredicate instance = new TruePredicate();
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(double a)
+			public bool test(double value)
 			{
-				return FailableDoublePredicate.cuy(a);
+				return FailableDoublePredicate.cuy(value);
 			}
 
-			public FailableDoublePredicate and(FailableDoublePredicate a)
+			public FailableDoublePredicate and(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cuz(this, a);
+				return FailableDoublePredicate.cuz(this, other);
 			}
 
 			public FailableDoublePredicate negate()
@@ -290,9 +290,9 @@ namespace org.apache.commons.lang3.function
 				return FailableDoublePredicate.cva(this);
 			}
 
-			public FailableDoublePredicate or(FailableDoublePredicate a)
+			public FailableDoublePredicate or(FailableDoublePredicate other)
 			{
-				return FailableDoublePredicate.cvb(this, a);
+				return FailableDoublePredicate.cvb(this, other);
 			}
 		}
 	}

@@ -93,29 +93,29 @@ namespace org.apache.commons.lang3.function
 			private readonly FailableIntPredicate first;
 			private readonly FailableIntPredicate second;
 
-			internal AndPredicate(FailableIntPredicate a, FailableIntPredicate b)
+			internal AndPredicate(FailableIntPredicate first, FailableIntPredicate second)
 			{
-				first = a;
-				second = b;
+				this.first = first;
+				this.second = second;
 			}
 
-			internal static FailableIntPredicate Create(FailableIntPredicate a, FailableIntPredicate b)
+			internal static FailableIntPredicate Create(FailableIntPredicate first, FailableIntPredicate second)
 			{
-				FailableIntPredicate result = new AndPredicate(a, b);
+				FailableIntPredicate result = new AndPredicate(first, second);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(int a)
+			public bool test(int value)
 			{
-				return FailableIntPredicate.cwb(first, second, a);
+				return FailableIntPredicate.cwb(first, second, value);
 			}
 
-			public FailableIntPredicate and(FailableIntPredicate a)
+			public FailableIntPredicate and(FailableIntPredicate other)
 			{
 				// Every and, negate or or call wraps this object again, so chains grow by one
 				// level each time.
-				return FailableIntPredicate.cwg(this, a);
+				return FailableIntPredicate.cwg(this, other);
 			}
 
 			public FailableIntPredicate negate()
@@ -123,9 +123,9 @@ namespace org.apache.commons.lang3.function
 				return FailableIntPredicate.cwh(this);
 			}
 
-			public FailableIntPredicate or(FailableIntPredicate a)
+			public FailableIntPredicate or(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwi(this, a);
+				return FailableIntPredicate.cwi(this, other);
 			}
 		}
 
@@ -136,26 +136,26 @@ namespace org.apache.commons.lang3.function
 		{
 			private readonly FailableIntPredicate predicate;
 
-			internal NegatedPredicate(FailableIntPredicate a)
+			internal NegatedPredicate(FailableIntPredicate predicate)
 			{
-				predicate = a;
+				this.predicate = predicate;
 			}
 
-			internal static FailableIntPredicate Create(FailableIntPredicate a)
+			internal static FailableIntPredicate Create(FailableIntPredicate predicate)
 			{
-				FailableIntPredicate result = new NegatedPredicate(a);
+				FailableIntPredicate result = new NegatedPredicate(predicate);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(int a)
+			public bool test(int value)
 			{
-				return FailableIntPredicate.cwc(predicate, a);
+				return FailableIntPredicate.cwc(predicate, value);
 			}
 
-			public FailableIntPredicate and(FailableIntPredicate a)
+			public FailableIntPredicate and(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwg(this, a);
+				return FailableIntPredicate.cwg(this, other);
 			}
 
 			public FailableIntPredicate negate()
@@ -163,9 +163,9 @@ namespace org.apache.commons.lang3.function
 				return FailableIntPredicate.cwh(this);
 			}
 
-			public FailableIntPredicate or(FailableIntPredicate a)
+			public FailableIntPredicate or(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwi(this, a);
+				return FailableIntPredicate.cwi(this, other);
 			}
 		}
 
@@ -177,27 +177,27 @@ namespace org.apache.commons.lang3.function
 			private readonly FailableIntPredicate first;
 			private readonly FailableIntPredicate second;
 
-			internal OrPredicate(FailableIntPredicate a, FailableIntPredicate b)
+			internal OrPredicate(FailableIntPredicate first, FailableIntPredicate second)
 			{
-				first = a;
-				second = b;
+				this.first = first;
+				this.second = second;
 			}
 
-			internal static FailableIntPredicate Create(FailableIntPredicate a, FailableIntPredicate b)
+			internal static FailableIntPredicate Create(FailableIntPredicate first, FailableIntPredicate second)
 			{
-				FailableIntPredicate result = new OrPredicate(a, b);
+				FailableIntPredicate result = new OrPredicate(first, second);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(int a)
+			public bool test(int value)
 			{
-				return FailableIntPredicate.cwd(first, second, a);
+				return FailableIntPredicate.cwd(first, second, value);
 			}
 
-			public FailableIntPredicate and(FailableIntPredicate a)
+			public FailableIntPredicate and(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwg(this, a);
+				return FailableIntPredicate.cwg(this, other);
 			}
 
 			public FailableIntPredicate negate()
@@ -205,9 +205,9 @@ namespace org.apache.commons.lang3.function
 				return FailableIntPredicate.cwh(this);
 			}
 
-			public FailableIntPredicate or(FailableIntPredicate a)
+			public FailableIntPredicate or(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwi(this, a);
+				return FailableIntPredicate.cwi(this, other);
 			}
 		}
 
@@ -229,14 +229,14 @@ namespace org.apache.commons.lang3.function
 			private static FalsePredicate instance = new FalsePredicate();
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(int a)
+			public bool test(int value)
 			{
-				return FailableIntPredicate.cwe(a);
+				return FailableIntPredicate.cwe(value);
 			}
 
-			public FailableIntPredicate and(FailableIntPredicate a)
+			public FailableIntPredicate and(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwg(this, a);
+				return FailableIntPredicate.cwg(this, other);
 			}
 
 			public FailableIntPredicate negate()
@@ -244,9 +244,9 @@ namespace org.apache.commons.lang3.function
 				return FailableIntPredicate.cwh(this);
 			}
 
-			public FailableIntPredicate or(FailableIntPredicate a)
+			public FailableIntPredicate or(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwi(this, a);
+				return FailableIntPredicate.cwi(this, other);
 			}
 		}
 
@@ -268,14 +268,14 @@ namespace org.apache.commons.lang3.function
 			private static TruePredicate instance = new TruePredicate();
 
 			[IKVM.Attributes.HideFromJava]
-			public bool test(int a)
+			public bool test(int value)
 			{
-				return FailableIntPredicate.cwf(a);
+				return FailableIntPredicate.cwf(value);
 			}
 
-			public FailableIntPredicate and(FailableIntPredicate a)
+			public FailableIntPredicate and(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwg(this, a);
+				return FailableIntPredicate.cwg(this, other);
 			}
 
 			public FailableIntPredicate negate()
@@ -283,9 +283,9 @@ namespace org.apache.commons.lang3.function
 				return FailableIntPredicate.cwh(this);
 			}
 
-			public FailableIntPredicate or(FailableIntPredicate a)
+			public FailableIntPredicate or(FailableIntPredicate other)
 			{
-				return FailableIntPredicate.cwi(this, a);
+				return FailableIntPredicate.cwi(this, other);
 			}
 		}
 	}

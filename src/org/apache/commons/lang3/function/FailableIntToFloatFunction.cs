@@ -41,10 +41,10 @@ namespace org.apache.commons.lang3.function
 			private static NopFunction instance = new NopFunction();
 
 			[IKVM.Attributes.HideFromJava]
-			public float applyAsFloat(int a)
+			public float applyAsFloat(int value)
 			{
 				// Result is whatever cwm yields for the argument; no state is involved.
-				return FailableIntToFloatFunction.cwm(a);
+				return FailableIntToFloatFunction.cwm(value);
 			}
 		}
 	}

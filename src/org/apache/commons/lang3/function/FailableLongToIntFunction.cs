@@ -41,10 +41,10 @@ namespace org.apache.commons.lang3.function
 			private static NopFunction instance = new NopFunction();
 
 			[IKVM.Attributes.HideFromJava]
-			public int applyAsInt(long a)
+			public int applyAsInt(long value)
 			{
 				// Any narrowing from long to int happens inside cxo.
-				return FailableLongToIntFunction.cxo(a);
+				return FailableLongToIntFunction.cxo(value);
 			}
 		}
 	}

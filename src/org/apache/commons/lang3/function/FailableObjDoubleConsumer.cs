@@ -29,10 +29,10 @@ namespace org.apache.commons.lang3.function {
             private static global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.NopConsumer instance = new global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.NopConsumer();
 
             [global::IKVM.Attributes.HideFromJavaAttribute()]
-            public void accept(object a, double b) {
+            public void accept(object obj, double value) {
                 // Both arguments go unchanged to a static helper on the interface; nothing is
                 // returned.
-                global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.cxy(a, ((double)(b)));
+                global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.cxy(obj, ((double)(value)));
             }
         }
     }

@@ -30,10 +30,10 @@ namespace org.apache.commons.lang3.function {
             private static global::org.apache.commons.lang3.function.FailableToBooleanFunction.NopFunction instance = new global::org.apache.commons.lang3.function.FailableToBooleanFunction.NopFunction();
 
             [global::IKVM.Attributes.HideFromJavaAttribute()]
-            public bool applyAsBoolean(object a) {
+            public bool applyAsBoolean(object obj) {
                 // Forwards to a static helper on the interface, keeping the behaviour in one place
                 // for all callers.
-                return global::org.apache.commons.lang3.function.FailableToBooleanFunction.cyp(((object)(a)));
+                return global::org.apache.commons.lang3.function.FailableToBooleanFunction.cyp(((object)(obj)));
             }
         }
     }

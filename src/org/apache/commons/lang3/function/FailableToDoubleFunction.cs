@@ -30,10 +30,10 @@ namespace org.apache.commons.lang3.function {
             private static global::org.apache.commons.lang3.function.FailableToDoubleFunction.NopFunction instance = new global::org.apache.commons.lang3.function.FailableToDoubleFunction.NopFunction();
 
             [global::IKVM.Attributes.HideFromJavaAttribute()]
-            public double applyAsDouble(object a) {
+            public double applyAsDouble(object obj) {
                 // Forwards to a static helper on the interface rather than computing a result
                 // here.
-                return global::org.apache.commons.lang3.function.FailableToDoubleFunction.cyt(((object)(a)));
+                return global::org.apache.commons.lang3.function.FailableToDoubleFunction.cyt(((object)(obj)));
             }
         }
     }

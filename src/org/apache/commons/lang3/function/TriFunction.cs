@@ -20,9 +20,9 @@ namespace org.apache.commons.lang3.function
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public)]
 		TriFunction andThen(Function after);
 
-		private static object czl(TriFunction function, Function after, object a, object b, object c)
+		private static object czl(TriFunction function, Function after, object obj1, object obj2, object obj3)
 		{
-			return after.apply(function.apply(a, b, c));
+			return after.apply(function.apply(obj1, obj2, obj3));
 		}
 
 		/// <summary>
@@ -41,31 +41,31 @@ namespace org.apache.commons.lang3.function
 			private readonly TriFunction function;
 			private readonly Function after;
 
-			internal AndThenFunction(TriFunction a, Function b)
+			internal AndThenFunction(TriFunction function, Function after)
 			{
-				function = a;
-				after = b;
+				this.function = function;
+				this.after = after;
 			}
 
-			internal static TriFunction Create(TriFunction a, Function b)
+			internal static TriFunction Create(TriFunction function, Function after)
 			{
-				TriFunction result = new AndThenFunction(a, b);
+				TriFunction result = new AndThenFunction(function, after);
 				return result;
 			}
 
 			[IKVM.Attributes.HideFromJava]
-			public object apply(object a, object b, object c)
+			public object apply(object obj1, object obj2, object obj3)
 			{
 				// All three arguments go to the inner function; the follow-up function sees only
 				// its result.
-				return TriFunction.czl(function, after, a, b, c);
+				return TriFunction.czl(function, after, obj1, obj2, obj3);
 			}
 
-			public TriFunction andThen(Function a)
+			public TriFunction andThen(Function after)
 			{
 				// Further chaining wraps this object again, so each follow-up runs after the
 				// earlier ones.
-				return TriFunction.czm(this, a);
+				return TriFunction.czm(this, after);
 			}
 		}
 	}
