@@ -320,7 +320,7 @@ namespace org.apache.commons.lang3.function {
             /// Each call allocates a new composed consumer. Nothing is shared or cached.
             /// </summary>
             internal static BooleanConsumer Create(BooleanConsumer first, BooleanConsumer second) {
-                return ((BooleanConsumer)(new global::org.apache.commons.lang3.function.BooleanConsumer.ComposedConsumer(first, second)));
+                return new global::org.apache.commons.lang3.function.BooleanConsumer.ComposedConsumer(first, second);
             }
             
             [HideFromJava]
@@ -510,7 +510,7 @@ namespace org.apache.commons.lang3.function {
             /// This allocates a new instance on every call.
             /// </summary>
             internal static FailableBiPredicate Create(FailableBiPredicate first, FailableBiPredicate second) {
-                return ((FailableBiPredicate)(new global::org.apache.commons.lang3.function.FailableBiPredicate.AndPredicate(first, second)));
+                return new global::org.apache.commons.lang3.function.FailableBiPredicate.AndPredicate(first, second);
             }
             
             [HideFromJava]
@@ -549,7 +549,7 @@ namespace org.apache.commons.lang3.function {
             }
             
             internal static FailableBiPredicate Create(FailableBiPredicate predicate) {
-                return ((FailableBiPredicate)(new global::org.apache.commons.lang3.function.FailableBiPredicate.NegatedPredicate(predicate)));
+                return new global::org.apache.commons.lang3.function.FailableBiPredicate.NegatedPredicate(predicate);
             }
             
             [HideFromJava]
@@ -592,7 +592,7 @@ namespace org.apache.commons.lang3.function {
             }
             
             internal static FailableBiPredicate Create(FailableBiPredicate first, FailableBiPredicate second) {
-                return ((FailableBiPredicate)(new global::org.apache.commons.lang3.function.FailableBiPredicate.OrPredicate(first, second)));
+                return new global::org.apache.commons.lang3.function.FailableBiPredicate.OrPredicate(first, second);
             }
             
             [HideFromJava]
@@ -762,7 +762,7 @@ namespace org.apache.commons.lang3.function {
             /// This allocates a new composed consumer on every call.
             /// </summary>
             internal static FailableByteConsumer Create(FailableByteConsumer first, FailableByteConsumer second) {
-                return ((FailableByteConsumer)(new global::org.apache.commons.lang3.function.FailableByteConsumer.ComposedConsumer(first, second)));
+                return new global::org.apache.commons.lang3.function.FailableByteConsumer.ComposedConsumer(first, second);
             }
             
             [HideFromJava]

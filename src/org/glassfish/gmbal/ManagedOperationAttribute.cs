@@ -49,7 +49,7 @@ namespace org.glassfish.gmbal {
             }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
-                this.setValue("impact", ((object)(value)));
+                this.setValue("impact", value);
             }
         }
     }

@@ -32,7 +32,7 @@ namespace org.glassfish.external.arc {
             }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
-                this.setValue("stability", ((object)(value)));
+                this.setValue("stability", value);
             }
         }
         

@@ -64,7 +64,7 @@ namespace com.sun.xml.ws.developer {
             }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
-                this.setValue("validation", ((object)(value)));
+                this.setValue("validation", value);
             }
         }
     }

@@ -32,7 +32,7 @@ namespace com.sun.xml.ws.developer {
             }
             [global::IKVM.Attributes.HideFromJavaAttribute()]
             set {
-                this.setValue("handler", ((object)(value)));
+                this.setValue("handler", value);
             }
         }
         

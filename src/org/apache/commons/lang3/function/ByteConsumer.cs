@@ -57,8 +57,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static ByteConsumer Create(ByteConsumer first, ByteConsumer second)
 			{
-				ByteConsumer result = new AndThenConsumer(first, second);
-				return result;
+				return new AndThenConsumer(first, second);
 			}
 
 			[IKVM.Attributes.HideFromJava]
@@ -83,8 +82,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static ByteConsumer Create()
 			{
-				ByteConsumer result = instance;
-				return result;
+				return instance;
 			}
 
 			private static NopConsumer instance = new NopConsumer();

@@ -25,7 +25,7 @@ namespace org.apache.commons.lang3.function {
             /// <summary>
             /// Every call returns the single instance created with the class.
             /// </summary>
-            internal static global::org.apache.commons.lang3.function.FailableDoubleFunction getInstance() => (global::org.apache.commons.lang3.function.FailableDoubleFunction)instance;
+            internal static global::org.apache.commons.lang3.function.FailableDoubleFunction getInstance() => instance;
 
             private static global::org.apache.commons.lang3.function.FailableDoubleFunction.NopFunction instance = new global::org.apache.commons.lang3.function.FailableDoubleFunction.NopFunction();
 
@@ -33,7 +33,7 @@ namespace org.apache.commons.lang3.function {
             public object apply(double value) {
                 // The double is passed through unchanged to a static helper; its result is
                 // returned as is.
-                return global::org.apache.commons.lang3.function.FailableDoubleFunction.cus(((double)(value)));
+                return global::org.apache.commons.lang3.function.FailableDoubleFunction.cus(value);
             }
         }
     }

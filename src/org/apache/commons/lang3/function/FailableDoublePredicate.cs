@@ -103,8 +103,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableDoublePredicate Create(FailableDoublePredicate first, FailableDoublePredicate second)
 			{
-				FailableDoublePredicate result = new AndPredicate(first, second);
-				return result;
+				return new AndPredicate(first, second);
 			}
 
 			[IKVM.Attributes.HideFromJava]
@@ -147,8 +146,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableDoublePredicate Create(FailableDoublePredicate predicate)
 			{
-				FailableDoublePredicate result = new NegatedPredicate(predicate);
-				return result;
+				return new NegatedPredicate(predicate);
 			}
 
 			[IKVM.Attributes.HideFromJava]
@@ -189,8 +187,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableDoublePredicate Create(FailableDoublePredicate first, FailableDoublePredicate second)
 			{
-				FailableDoublePredicate result = new OrPredicate(first, second);
-				return result;
+				return new OrPredicate(first, second);
 			}
 
 			[IKVM.Attributes.HideFromJava]
@@ -226,8 +223,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableDoublePredicate Create()
 			{
-				FailableDoublePredicate result = instance;
-				return result;
+				return instance;
 			}
 
 			/// <summary>
@@ -268,8 +264,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableDoublePredicate Create()
 			{
-				FailableDoublePredicate result = instance;
-				return result;
+				return instance;
 			}
 
 			private static TruePredicate instance = new TruePredicate();

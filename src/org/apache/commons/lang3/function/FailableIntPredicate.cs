@@ -101,8 +101,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableIntPredicate Create(FailableIntPredicate first, FailableIntPredicate second)
 			{
-				FailableIntPredicate result = new AndPredicate(first, second);
-				return result;
+				return new AndPredicate(first, second);
 			}
 
 			[IKVM.Attributes.HideFromJava]
@@ -143,8 +142,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableIntPredicate Create(FailableIntPredicate predicate)
 			{
-				FailableIntPredicate result = new NegatedPredicate(predicate);
-				return result;
+				return new NegatedPredicate(predicate);
 			}
 
 			[IKVM.Attributes.HideFromJava]
@@ -185,8 +183,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableIntPredicate Create(FailableIntPredicate first, FailableIntPredicate second)
 			{
-				FailableIntPredicate result = new OrPredicate(first, second);
-				return result;
+				return new OrPredicate(first, second);
 			}
 
 			[IKVM.Attributes.HideFromJava]
@@ -222,8 +219,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableIntPredicate Create()
 			{
-				FailableIntPredicate result = instance;
-				return result;
+				return instance;
 			}
 
 			private static FalsePredicate instance = new FalsePredicate();
@@ -261,8 +257,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableIntPredicate Create()
 			{
-				FailableIntPredicate result = instance;
-				return result;
+				return instance;
 			}
 
 			private static TruePredicate instance = new TruePredicate();

@@ -34,8 +34,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableIntToFloatFunction Create()
 			{
-				FailableIntToFloatFunction result = instance;
-				return result;
+				return instance;
 			}
 
 			private static NopFunction instance = new NopFunction();

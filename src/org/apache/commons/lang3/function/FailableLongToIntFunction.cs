@@ -34,8 +34,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static FailableLongToIntFunction Create()
 			{
-				FailableLongToIntFunction result = instance;
-				return result;
+				return instance;
 			}
 
 			private static NopFunction instance = new NopFunction();

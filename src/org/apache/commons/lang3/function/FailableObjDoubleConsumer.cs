@@ -24,7 +24,7 @@ namespace org.apache.commons.lang3.function {
             /// <summary>
             /// Every call returns the one instance built when the class is initialised.
             /// </summary>
-            internal static global::org.apache.commons.lang3.function.FailableObjDoubleConsumer getInstance() => (global::org.apache.commons.lang3.function.FailableObjDoubleConsumer)instance;
+            internal static global::org.apache.commons.lang3.function.FailableObjDoubleConsumer getInstance() => instance;
 
             private static global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.NopConsumer instance = new global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.NopConsumer();
 
@@ -32,7 +32,7 @@ namespace org.apache.commons.lang3.function {
             public void accept(object obj, double value) {
                 // Both arguments go unchanged to a static helper on the interface; nothing is
                 // returned.
-                global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.cxy(obj, ((double)(value)));
+                global::org.apache.commons.lang3.function.FailableObjDoubleConsumer.cxy(obj, value);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace org.apache.commons.lang3.function {
             /// <summary>
             /// Every call hands back the same single instance, so no allocation happens per use.
             /// </summary>
-            internal static global::org.apache.commons.lang3.function.FailableToBooleanFunction getInstance() => (global::org.apache.commons.lang3.function.FailableToBooleanFunction)instance;
+            internal static global::org.apache.commons.lang3.function.FailableToBooleanFunction getInstance() => instance;
 
             private static global::org.apache.commons.lang3.function.FailableToBooleanFunction.NopFunction instance = new global::org.apache.commons.lang3.function.FailableToBooleanFunction.NopFunction();
 
@@ -33,7 +33,7 @@ namespace org.apache.commons.lang3.function {
             public bool applyAsBoolean(object obj) {
                 // Forwards to a static helper on the interface, keeping the behaviour in one place
                 // for all callers.
-                return global::org.apache.commons.lang3.function.FailableToBooleanFunction.cyp(((object)(obj)));
+                return global::org.apache.commons.lang3.function.FailableToBooleanFunction.cyp(obj);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace org.apache.commons.lang3.function {
             /// <summary>
             /// Every call hands back the same single instance created once with the class.
             /// </summary>
-            internal static global::org.apache.commons.lang3.function.FailableToDoubleFunction getInstance() => (global::org.apache.commons.lang3.function.FailableToDoubleFunction)instance;
+            internal static global::org.apache.commons.lang3.function.FailableToDoubleFunction getInstance() => instance;
 
             private static global::org.apache.commons.lang3.function.FailableToDoubleFunction.NopFunction instance = new global::org.apache.commons.lang3.function.FailableToDoubleFunction.NopFunction();
 
@@ -33,7 +33,7 @@ namespace org.apache.commons.lang3.function {
             public double applyAsDouble(object obj) {
                 // Forwards to a static helper on the interface rather than computing a result
                 // here.
-                return global::org.apache.commons.lang3.function.FailableToDoubleFunction.cyt(((object)(obj)));
+                return global::org.apache.commons.lang3.function.FailableToDoubleFunction.cyt(obj);
             }
         }
     }

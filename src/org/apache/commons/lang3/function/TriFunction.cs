@@ -49,8 +49,7 @@ namespace org.apache.commons.lang3.function
 
 			internal static TriFunction Create(TriFunction function, Function after)
 			{
-				TriFunction result = new AndThenFunction(function, after);
-				return result;
+				return new AndThenFunction(function, after);
 			}
 
 			[IKVM.Attributes.HideFromJava]
